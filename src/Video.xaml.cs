@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using System.Windows.Threading;
-using MeltaRio;
 using System.Security.AccessControl;
 
 namespace MeltaRio
